@@ -7,15 +7,15 @@ namespace HRImportTeszt.ServiceReference1 {
         }
         
         public HrSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base() {
         }
         
         public HrSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public HrSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(new System.ServiceModel.BasicHttpBinding(), remoteAddress) {
         }
         
         public HrSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

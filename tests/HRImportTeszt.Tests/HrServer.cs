@@ -1,0 +1,30 @@
+using System.ServiceModel;
+using HRImportTeszt.ServiceReference1;
+using HrService;
+using Microsoft.AspNetCore.Builder;
+
+namespace HRImportTeszt.Tests;
+
+// Starts the HR stand-in in-process on 127.0.0.1 with a free port; the tests call it through HrSoapClient.
+public sealed class HrServer : IAsyncLifetime
+{
+    WebApplication app;
+
+    public HrSoapClient Client { get; private set; }
+
+    public async Task InitializeAsync()
+    {
+        app = HrServiceHost.Build(["--urls", "http://127.0.0.1:0"]);
+        await app.StartAsync();
+        Client = new HrSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Hr.asmx"));
+    }
+
+    public async Task DisposeAsync()
+    {
+        await app.StopAsync();
+        await app.DisposeAsync();
+    }
+}
+
+[CollectionDefinition("HR")]
+public class HrCollection : ICollectionFixture<HrServer>;
