@@ -1,4 +1,5 @@
 // Stand-in of the HR server: the one class that implements HrSoap over the in-memory store.
+using System.Text.Json;
 using HRImportTeszt.ServiceReference1;
 
 namespace HrService;
@@ -9,6 +10,36 @@ public partial class HrSoapService : HrSoap
 
     public HrSoapService(HrStore store) => this.store = store;
 
+    static string Json(object value) => JsonSerializer.Serialize(value);
+
+    static IEnumerable<T> All<T>(IEnumerable<T> items) => items ?? [];
+
+    // A new T with every property that the source has under the same name and type.
+    static T Copy<T>(object source) where T : new()
+    {
+        var copy = new T();
+        foreach (var to in typeof(T).GetProperties().Where(p => p.CanWrite))
+        {
+            var from = source.GetType().GetProperty(to.Name);
+            if (from != null && to.PropertyType.IsAssignableFrom(from.PropertyType)) to.SetValue(copy, from.GetValue(source));
+        }
+        return copy;
+    }
+
+    static OperationResultDetails Detail(OperationResultEnum level, string objectName, string text) =>
+        new() { Level = level, LevelText = level.ToString(), ObjectName = objectName, DetailText = text };
+
+    static OperationResult Result(string operation, IEnumerable<OperationResultDetails> details)
+    {
+        var list = details.ToArray();
+        return new()
+        {
+            OperationName = operation, OperationGuid = Guid.NewGuid().ToString(), ResultDetails = list,
+            Errors = list.Count(d => d.Level == OperationResultEnum.ERROR),
+            Successes = list.Count(d => d.Level == OperationResultEnum.SUCCESSED),
+        };
+    }
+
     public GetGroupsByGroupIdsResponse GetGroupsByGroupIds(GetGroupsByGroupIdsRequest request) => throw new NotImplementedException();
     public SaveGroupResponse SaveGroup(SaveGroupRequest request) => throw new NotImplementedException();
     public DeleteGroupResponse DeleteGroup(DeleteGroupRequest request) => throw new NotImplementedException();
@@ -17,8 +48,6 @@ public partial class HrSoapService : HrSoap
     public GetGroupAssignedHrManagersResponse GetGroupAssignedHrManagers(GetGroupAssignedHrManagersRequest request) => throw new NotImplementedException();
     public GetGroupAssignedHrManagersJSONResponse GetGroupAssignedHrManagersJSON(GetGroupAssignedHrManagersJSONRequest request) => throw new NotImplementedException();
     public SaveGroupHrManagerAssignmentResponse SaveGroupHrManagerAssignment(SaveGroupHrManagerAssignmentRequest request) => throw new NotImplementedException();
-    public GetCompanyResponse GetCompany(GetCompanyRequest request) => throw new NotImplementedException();
-    public GetCompaniesResponse GetCompanies(GetCompaniesRequest request) => throw new NotImplementedException();
     public GetHrCompaniesResponse GetHrCompanies(GetHrCompaniesRequest request) => throw new NotImplementedException();
     public GetUsersJSONResponse GetUsersJSON(GetUsersJSONRequest request) => throw new NotImplementedException();
     public GetUsersResponse GetUsers(GetUsersRequest request) => throw new NotImplementedException();
@@ -31,12 +60,6 @@ public partial class HrSoapService : HrSoap
     public UndoSalariesResponse UndoSalaries(UndoSalariesRequest request) => throw new NotImplementedException();
     public GetFormStoresByTypeResponse GetFormStoresByType(GetFormStoresByTypeRequest request) => throw new NotImplementedException();
     public SaveFormStoreResponse SaveFormStore(SaveFormStoreRequest request) => throw new NotImplementedException();
-    public ImportResponse Import(ImportRequest request) => throw new NotImplementedException();
-    public GetUploadedHRImportFilesResponse GetUploadedHRImportFiles(GetUploadedHRImportFilesRequest request) => throw new NotImplementedException();
-    public GetExportResponse GetExport(GetExportRequest request) => throw new NotImplementedException();
-    public GetExportDataResponse GetExportData(GetExportDataRequest request) => throw new NotImplementedException();
-    public GetExportDataXMLResponse GetExportDataXML(GetExportDataXMLRequest request) => throw new NotImplementedException();
-    public GetExportDataJSONResponse GetExportDataJSON(GetExportDataJSONRequest request) => throw new NotImplementedException();
     public GetBanksResponse GetBanks(GetBanksRequest request) => throw new NotImplementedException();
     public GetBanksByBankTypeResponse GetBanksByBankType(GetBanksByBankTypeRequest request) => throw new NotImplementedException();
     public GetBanksJSONResponse GetBanksJSON(GetBanksJSONRequest request) => throw new NotImplementedException();

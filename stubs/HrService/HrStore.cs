@@ -5,4 +5,30 @@ namespace HrService;
 
 public class HrStore
 {
+    long lastId = 1000;
+
+    public HrStore(IConfiguration config)
+    {
+        ApiKeys = config.GetSection("CPApiKey").Get<List<CPApiKey>>() ?? new();
+    }
+
+    public List<CPApiKey> ApiKeys { get; }
+    public List<DAEAbpCompany> Companies { get; } = new();
+    public List<DAEAbpDicGroup> DicGroups { get; } = new();
+    public List<DAEAbpDicDat> DicDats { get; } = new();
+    public List<DAEAbpCodeGroup> CodeGroups { get; } = new();
+    public List<DAEAbpCodeDat> CodeDats { get; } = new();
+    public List<DAEAbpDiv> Divs { get; } = new();
+    public List<DAEAbpBank> Banks { get; } = new();
+    public List<HrPerson> Persons { get; } = new();
+    public List<string> ImportFiles { get; } = new();
+
+    public long NextId() => Interlocked.Increment(ref lastId);
+
+    // Replaces the item with the same key, or adds it.
+    public static void Put<T>(List<T> items, T item, Func<T, object> key)
+    {
+        items.RemoveAll(i => Equals(key(i), key(item)));
+        items.Add(item);
+    }
 }

@@ -5,16 +5,23 @@ using Microsoft.AspNetCore.Builder;
 
 namespace HRImportTeszt.Tests;
 
-// Starts the HR stand-in in-process on 127.0.0.1 with a free port; the tests call it through HrSoapClient.
+// Starts the HR stand-in in-process on 127.0.0.1 with a free port, with an API key of the tests' own;
+// the tests call it through HrSoapClient.
 public sealed class HrServer : IAsyncLifetime
 {
+    public const string ClientId = "tests", ApiKey = "tests-key";
+
     WebApplication app;
 
     public HrSoapClient Client { get; private set; }
 
     public async Task InitializeAsync()
     {
-        app = HrServiceHost.Build(["--urls", "http://127.0.0.1:0"]);
+        app = HrServiceHost.Build([
+            "--urls", "http://127.0.0.1:0",
+            "--CPApiKey:9:ClientId=" + ClientId, "--CPApiKey:9:ApiKey=" + ApiKey, "--CPApiKey:9:IsEnabled=true",
+            "--CPApiKey:9:CompIds:0=301",
+        ]);
         await app.StartAsync();
         Client = new HrSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Hr.asmx"));
     }
