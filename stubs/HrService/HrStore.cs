@@ -10,6 +10,7 @@ public class HrStore
     public HrStore(IConfiguration config)
     {
         ApiKeys = config.GetSection("CPApiKey").Get<List<CPApiKey>>() ?? new();
+        Users = config.GetSection("Users").Get<List<DAEVtpUserBL>>() ?? new();
     }
 
     public List<CPApiKey> ApiKeys { get; }
@@ -22,6 +23,11 @@ public class HrStore
     public List<DAEAbpBank> Banks { get; } = new();
     public List<HrPerson> Persons { get; } = new();
     public List<string> ImportFiles { get; } = new();
+    public List<DAEVtpUserBL> Users { get; }
+    public Dictionary<string, byte[]> ProfileImages { get; } = new();
+    public List<DynamicGroup> DynamicGroups { get; } = new();
+    public Dictionary<long, DAEAbpEmplHist> SalariesBeforeRise { get; } = new();
+    public List<DAEAbpFormStore> FormStores { get; } = new();
 
     public long NextId() => Interlocked.Increment(ref lastId);
 

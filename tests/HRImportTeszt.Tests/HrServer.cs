@@ -21,6 +21,7 @@ public sealed class HrServer : IAsyncLifetime
             "--urls", "http://127.0.0.1:0",
             "--CPApiKey:9:ClientId=" + ClientId, "--CPApiKey:9:ApiKey=" + ApiKey, "--CPApiKey:9:IsEnabled=true",
             "--CPApiKey:9:CompIds:0=301",
+            "--Users:9:UserId=901", "--Users:9:Username=teszt.elek", "--Users:9:DisplayName=Teszt Elek", "--Users:9:TorzsAzonK=4001",
         ]);
         await app.StartAsync();
         Client = new HrSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Hr.asmx"));
