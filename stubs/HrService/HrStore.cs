@@ -20,6 +20,7 @@ public class HrStore
     public List<DAEAbpCodeGroup> CodeGroups { get; } = new();
     public List<DAEAbpCodeDat> CodeDats { get; } = new();
     public List<DAEAbpDiv> Divs { get; } = new();
+    public List<DAEAbpDivDat> DivDats { get; } = new();
     public List<DAEAbpBank> Banks { get; } = new();
     public List<HrPerson> Persons { get; } = new();
     public List<string> ImportFiles { get; } = new();
