@@ -40,21 +40,6 @@ public partial class HrSoapService : HrSoap
         };
     }
 
-    public GetGroupsByGroupIdsResponse GetGroupsByGroupIds(GetGroupsByGroupIdsRequest request) => throw new NotImplementedException();
-    public SaveGroupResponse SaveGroup(SaveGroupRequest request) => throw new NotImplementedException();
-    public DeleteGroupResponse DeleteGroup(DeleteGroupRequest request) => throw new NotImplementedException();
-    public GetGroupChildrenResponse GetGroupChildren(GetGroupChildrenRequest request) => throw new NotImplementedException();
-    public GetGroupEmploymentsJSONResponse GetGroupEmploymentsJSON(GetGroupEmploymentsJSONRequest request) => throw new NotImplementedException();
-    public GetGroupAssignedHrManagersResponse GetGroupAssignedHrManagers(GetGroupAssignedHrManagersRequest request) => throw new NotImplementedException();
-    public GetGroupAssignedHrManagersJSONResponse GetGroupAssignedHrManagersJSON(GetGroupAssignedHrManagersJSONRequest request) => throw new NotImplementedException();
-    public SaveGroupHrManagerAssignmentResponse SaveGroupHrManagerAssignment(SaveGroupHrManagerAssignmentRequest request) => throw new NotImplementedException();
-    public GetHrCompaniesResponse GetHrCompanies(GetHrCompaniesRequest request) => throw new NotImplementedException();
-    public GetUsersJSONResponse GetUsersJSON(GetUsersJSONRequest request) => throw new NotImplementedException();
-    public GetUsersResponse GetUsers(GetUsersRequest request) => throw new NotImplementedException();
-    public GetAllHrManagerResponse GetAllHrManager(GetAllHrManagerRequest request) => throw new NotImplementedException();
-    public GetAllHrManagerJSONResponse GetAllHrManagerJSON(GetAllHrManagerJSONRequest request) => throw new NotImplementedException();
-    public SearchUsersResponse SearchUsers(SearchUsersRequest request) => throw new NotImplementedException();
-    public SearchUsersDebugResponse SearchUsersDebug(SearchUsersDebugRequest request) => throw new NotImplementedException();
     public SaveDataFieldChangeApprovementResponse SaveDataFieldChangeApprovement(SaveDataFieldChangeApprovementRequest request) => throw new NotImplementedException();
     public SaveDataFieldChangesResponse SaveDataFieldChanges(SaveDataFieldChangesRequest request) => throw new NotImplementedException();
     public GetDataChangesByPersIdResponse GetDataChangesByPersId(GetDataChangesByPersIdRequest request) => throw new NotImplementedException();
@@ -72,8 +57,6 @@ public partial class HrSoapService : HrSoap
     public GetDataChangesByTableByFkResponse GetDataChangesByTableByFk(GetDataChangesByTableByFkRequest request) => throw new NotImplementedException();
     public GetDataFieldChangesByChangeIdResponse GetDataFieldChangesByChangeId(GetDataFieldChangesByChangeIdRequest request) => throw new NotImplementedException();
     public GetDataFieldChangesByChangeIdsResponse GetDataFieldChangesByChangeIds(GetDataFieldChangesByChangeIdsRequest request) => throw new NotImplementedException();
-    public GetGroupsResponse GetGroups(GetGroupsRequest request) => throw new NotImplementedException();
-    public GetGroupsByCompIdResponse GetGroupsByCompId(GetGroupsByCompIdRequest request) => throw new NotImplementedException();
 
     public Task<GetGroupsByGroupIdsResponse> GetGroupsByGroupIdsAsync(GetGroupsByGroupIdsRequest request) => Task.FromResult(GetGroupsByGroupIds(request));
     public Task<SaveGroupResponse> SaveGroupAsync(SaveGroupRequest request) => Task.FromResult(SaveGroup(request));

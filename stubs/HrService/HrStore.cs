@@ -15,6 +15,7 @@ public class HrStore
 
     public List<CPApiKey> ApiKeys { get; }
     public List<DAEAbpCompany> Companies { get; } = new();
+    public List<DAEAbpGroup> Groups { get; } = new();
     public List<DAEAbpDicGroup> DicGroups { get; } = new();
     public List<DAEAbpDicDat> DicDats { get; } = new();
     public List<DAEAbpCodeGroup> CodeGroups { get; } = new();

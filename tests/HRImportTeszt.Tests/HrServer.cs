@@ -22,6 +22,8 @@ public sealed class HrServer : IAsyncLifetime
             "--CPApiKey:9:ClientId=" + ClientId, "--CPApiKey:9:ApiKey=" + ApiKey, "--CPApiKey:9:IsEnabled=true",
             "--CPApiKey:9:CompIds:0=301",
             "--Users:9:UserId=901", "--Users:9:Username=teszt.elek", "--Users:9:DisplayName=Teszt Elek", "--Users:9:TorzsAzonK=4001",
+            "--Users:10:UserId=902", "--Users:10:Username=minta.mari", "--Users:10:DisplayName=Minta Mari",
+            "--Users:11:UserId=903", "--Users:11:Username=fonok.ferenc", "--Users:11:DisplayName=Fonok Ferenc", "--Users:11:IsHrAdmin=true",
         ]);
         await app.StartAsync();
         Client = new HrSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Hr.asmx"));
