@@ -40,24 +40,6 @@ public partial class HrSoapService : HrSoap
         };
     }
 
-    public SaveDataFieldChangeApprovementResponse SaveDataFieldChangeApprovement(SaveDataFieldChangeApprovementRequest request) => throw new NotImplementedException();
-    public SaveDataFieldChangesResponse SaveDataFieldChanges(SaveDataFieldChangesRequest request) => throw new NotImplementedException();
-    public GetDataChangesByPersIdResponse GetDataChangesByPersId(GetDataChangesByPersIdRequest request) => throw new NotImplementedException();
-    public GetDataChangesByPersIdsResponse GetDataChangesByPersIds(GetDataChangesByPersIdsRequest request) => throw new NotImplementedException();
-    public GetDataChangesByEmplIdResponse GetDataChangesByEmplId(GetDataChangesByEmplIdRequest request) => throw new NotImplementedException();
-    public GetDataChangesByEmplIdsResponse GetDataChangesByEmplIds(GetDataChangesByEmplIdsRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByPersIdResponse GetDataFieldChangesByPersId(GetDataFieldChangesByPersIdRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByPersIdsResponse GetDataFieldChangesByPersIds(GetDataFieldChangesByPersIdsRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByTableNameFieldChangeDateResponse GetDataFieldChangesByTableNameFieldChangeDate(GetDataFieldChangesByTableNameFieldChangeDateRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByTableNameFieldResponse GetDataFieldChangesByTableNameField(GetDataFieldChangesByTableNameFieldRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByTableNameFieldAndFilterResponse GetDataFieldChangesByTableNameFieldAndFilter(GetDataFieldChangesByTableNameFieldAndFilterRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByGuidResponse GetDataFieldChangesByGuid(GetDataFieldChangesByGuidRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByEmplIdResponse GetDataFieldChangesByEmplId(GetDataFieldChangesByEmplIdRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByEmplIdsResponse GetDataFieldChangesByEmplIds(GetDataFieldChangesByEmplIdsRequest request) => throw new NotImplementedException();
-    public GetDataChangesByTableByFkResponse GetDataChangesByTableByFk(GetDataChangesByTableByFkRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByChangeIdResponse GetDataFieldChangesByChangeId(GetDataFieldChangesByChangeIdRequest request) => throw new NotImplementedException();
-    public GetDataFieldChangesByChangeIdsResponse GetDataFieldChangesByChangeIds(GetDataFieldChangesByChangeIdsRequest request) => throw new NotImplementedException();
-
     public Task<GetGroupsByGroupIdsResponse> GetGroupsByGroupIdsAsync(GetGroupsByGroupIdsRequest request) => Task.FromResult(GetGroupsByGroupIds(request));
     public Task<SaveGroupResponse> SaveGroupAsync(SaveGroupRequest request) => Task.FromResult(SaveGroup(request));
     public Task<DeleteGroupResponse> DeleteGroupAsync(DeleteGroupRequest request) => Task.FromResult(DeleteGroup(request));

@@ -30,6 +30,7 @@ public class HrStore
     public List<DynamicGroup> DynamicGroups { get; } = new();
     public Dictionary<long, DAEAbpEmplHist> SalariesBeforeRise { get; } = new();
     public List<DAEAbpFormStore> FormStores { get; } = new();
+    public List<DAEAbpDataFieldChange> FieldChanges { get; } = new();
 
     public long NextId() => Interlocked.Increment(ref lastId);
 
