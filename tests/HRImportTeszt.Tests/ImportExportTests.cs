@@ -1,4 +1,9 @@
+using System.IdentityModel.Selectors;
+using System.IdentityModel.Tokens;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
+using System.ServiceModel.Security;
 using System.Text;
 using System.Xml.Serialization;
 using HRImportTeszt.ServiceReference1;
@@ -90,6 +95,39 @@ public class ImportExportTests(HrServer server)
         var json = client.GetExportDataJSON(new GetExportDataJSONRequest(HrServer.ApiKey, HrServer.ClientId, CompId, Day, persons, divs, dicGroups, codeGroups, banks)).GetExportDataJSONResult;
         Assert.Contains("Nagy B", json);
         Assert.DoesNotContain("Kiss Anna", json);
+    }
+
+    [Fact]
+    public async Task The_HrSoap_endpoint_takes_an_https_address_and_an_export_over_64_KB_and_no_other_name()
+    {
+        using var key = RSA.Create(2048);
+        using var certificate = new CertificateRequest("CN=127.0.0.1", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+            .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+        var pfx = Path.GetTempFileName();
+        File.WriteAllBytes(pfx, certificate.Export(X509ContentType.Pfx));
+        await using var https = HrServer.Build("--urls", "https://127.0.0.1:0", "--Kestrel:Certificates:Default:Path=" + pfx);
+        await https.StartAsync();
+        File.Delete(pfx);
+        var address = https.Urls.First() + "/Hr.asmx";
+        var named = new HrSoapClient("HrSoap", address);
+        named.ClientCredentials.ServiceCertificate.SslCertificateAuthentication = new X509ServiceCertificateAuthentication
+        {
+            CertificateValidationMode = X509CertificateValidationMode.Custom, CustomCertificateValidator = new Pinned(certificate.Thumbprint),
+        };
+        var hr = Sample();
+        hr.Persons = [.. Enumerable.Range(1, 1000).Select(i => Person(310000 + i, "Dolgozó " + i, null))];
+        named.Import(new ImportRequest(new SyncHrGeneralImportForm { ImportType = HRImportType.File, DataType = AllParts, File = new SyncHrFileImport { FileName = "big.xml", Content = Xml(hr) } }));
+
+        Assert.Equal(1000, named.GetExport(new GetExportRequest(HrServer.ApiKey, HrServer.ClientId, CompId, Day)).GetExportResult.Persons.Length);
+        Assert.Throws<InvalidOperationException>(() => new HrSoapClient("Other", address));
+    }
+
+    sealed class Pinned(string thumbprint) : X509CertificateValidator
+    {
+        public override void Validate(X509Certificate2 certificate)
+        {
+            if (certificate.Thumbprint != thumbprint) throw new SecurityTokenValidationException("not the test's certificate");
+        }
     }
 
     [Fact]

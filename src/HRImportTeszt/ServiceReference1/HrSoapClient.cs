@@ -11,11 +11,11 @@ namespace HRImportTeszt.ServiceReference1 {
         }
         
         public HrSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(remoteAddress)) {
+                base(HrSoapClient.GetBindingForEndpoint(endpointConfigurationName, new System.Uri(remoteAddress)), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public HrSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(new System.ServiceModel.BasicHttpBinding(), remoteAddress) {
+                base(HrSoapClient.GetBindingForEndpoint(endpointConfigurationName, remoteAddress.Uri), remoteAddress) {
         }
         
         public HrSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
@@ -772,6 +772,19 @@ namespace HRImportTeszt.ServiceReference1 {
         
         public System.Threading.Tasks.Task<GetGroupsByCompIdResponse> GetGroupsByCompIdAsync(GetGroupsByCompIdRequest request) {
             return base.Channel.GetGroupsByCompIdAsync(request);
+        }
+        
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(string endpointConfigurationName, System.Uri remoteAddress) {
+            if ((endpointConfigurationName == "HrSoap")) {
+                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+                result.MaxBufferSize = int.MaxValue;
+                result.MaxReceivedMessageSize = int.MaxValue;
+                if ((remoteAddress.Scheme == System.Uri.UriSchemeHttps)) {
+                    result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
+                }
+                return result;
+            }
+            throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfigurationName));
         }
     }
 }
